@@ -1,0 +1,9 @@
+/// <summary>
+/// Contract for being told when the connection opens or drops.
+/// </summary>
+public interface IZaldaraNetObserver
+{
+    void OnConnectSuccess();
+
+    void OnDisConnect();
+}

@@ -1,0 +1,106 @@
+using CommonAI.Zone;
+using FendeLix.Plugins;
+using CommonAI.Zone.Instance;
+using CommonAI.Zone.Formula;
+using CommonLang.Geo;
+using FendeLix.Plugins.ExtraPropList;
+using FendeLix.Plugins.ZaldaraSkillTemplate.Skills;
+namespace SyteVio.CustomSkill
+{
+    /// <summary>
+    /// Hit handler for skill 22010: sets physical attack and a level-scaled damage factor, with a
+    /// flat factor for three sub-spells.
+    /// </summary>
+    class Skill_22010 : UnitSkill
+    {
+        public GameSkill bufSkill;
+        public static int _SkillID = 22010;
+        /// <summary>
+        /// Not read anywhere in this class; the hit uses only Coefficient.
+        /// </summary>
+        int[] SkillDamage = new int[] { 10,20,30,40,50,60,70,80,90,100};
+        /// <summary>
+        /// Indexed by SkillLevel - 1, so levels 1 to 30 are valid; level 0 or above 30 throws
+        /// IndexOutOfRangeException.
+        /// </summary>
+        float[] Coefficient = new float[] { 0.20f, 0.23f, 0.26f, 0.29f, 0.32f, 0.35f, 0.38f, 0.41f, 0.44f, 0.47f ,
+                                            0.50f, 0.53f, 0.56f, 0.59f, 0.62f, 0.65f, 0.68f, 0.71f, 0.74f, 0.77f ,
+                                            0.80f, 0.83f, 0.86f, 0.89f, 0.92f, 0.95f, 0.98f, 1.01f, 1.04f, 1.07f
+                                          };
+        public Skill_22010() { }
+        /// <summary>
+        /// Clears SkillOverAngerRecover on the template and keeps the first passive whose SkillID
+        /// is 99999 in bufSkill; bufSkill stays null if none matches.
+        /// </summary>
+        protected override void OnInit(GameSkill info, ZaldaraVirtual unit, ref SkillTemplate template)
+        {
+            if (template != null)
+            {
+                var prop = template.Properties as ZaldaraSkillProperties;
+                if (prop != null)
+                    prop.SkillOverAngerRecover = 0;
+            }
+            if (unit.mProp.ServerData.Skills.UnitPassive != null)
+            {
+                foreach (GameSkill pair in unit.mProp.ServerData.Skills.UnitPassive)
+                {
+                    if (pair.SkillID == 99999)
+                    {
+                        bufSkill = pair;
+                        break;
+                    }
+                }
+            }
+        }
+        public override int SkillID
+        {
+            get
+            {
+                return _SkillID;
+            }
+        }
+        protected override int OnHitProcess(ZaldaraVirtual attacker, ZaldaraVirtual hitter, AttackSource source, GameSkill gs, ref BattleExtraParams battleExtraParms)
+        {
+            int PhyAtk = 1;
+            // The starting value 1 is always overwritten here, so PhyAtk is exactly the attacker's
+            // physical attack.
+            PhyAtk= attacker.MirrorProp.getPropValue(ExtraPropType.ExtraPropAttackPhysic);
+            battleExtraParms.MagicAtk = 0;
+            battleExtraParms.PhyAtk = PhyAtk;
+            // Level 10 gives 0.47 * 1.2 = 0.564; level 30 gives 1.07 * 1.2 = 1.284.
+            battleExtraParms.DamageCoefficient = Coefficient[gs.SkillLevel-1]*1.2f;
+            {
+                SpellTemplate spell = source.FromSpell;
+                if (spell != null)
+                {
+                    // Hits from spells 220101, 220102 or 220103 replace the scaled factor with a
+                    // flat 0.08, whatever the level.
+                    if (spell.TemplateID == 220101)
+                    {
+                        // This check comes after gs.SkillLevel has already been read above, so a
+                        // null gs fails before reaching it.
+                        if (gs != null)
+                        {
+                            battleExtraParms.DamageCoefficient = 0.08f;
+                        }
+                    }
+                    if (spell.TemplateID == 220102)
+                    {
+                        if (gs != null)
+                        {
+                            battleExtraParms.DamageCoefficient = 0.08f;
+                        }
+                    }
+                    if (spell.TemplateID == 220103)
+                    {
+                        if (gs != null)
+                        {
+                            battleExtraParms.DamageCoefficient = 0.08f;
+                        }
+                    }
+                }
+            }
+            return 0;
+        }
+    }
+}
