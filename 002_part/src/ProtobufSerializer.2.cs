@@ -4,6 +4,8 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using System.Collections.Generic;
 
+namespace ProtobufSerializer
+{
 public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
@@ -327,7 +329,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             int relationType = obj.relationType;
             // relationType is written even when it is 0, so the reader always sees field 1. Its
             // header byte is (1 << 3) | 0 = 8.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(relationType, writer);
             List<pomelo.relation.Relation> list = obj.relations;
             // A null list writes nothing, and so does an empty one. The reader cannot tell the two
@@ -440,7 +442,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         {
             int relationType = obj.relationType;
             // Written even when relationType is 0, so the field is always present on the wire.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(relationType, writer);
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
             return;
@@ -497,7 +499,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         if (object.ReferenceEquals(obj.GetType(), typeof(pomelo.area.RelationListResponse)))
         {
             int s2c_code = obj.s2c_code;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             // s2c_code is written even when it is 0. A receiver can therefore tell an explicit 0
             // from this writer's output.
             ProtoBuf.ProtoWriter.WriteInt32(s2c_code, writer);
@@ -526,7 +528,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             // free_wishes is left out when 0, so a reader cannot tell 0 from absent.
             if (free_wishes != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(free_wishes, writer);
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -659,7 +661,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             // ext is written only when nonzero. Field 2 is absent on the wire for 0.
             if (ext != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(ext, writer);
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -744,7 +746,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         if (object.ReferenceEquals(obj.GetType(), typeof(pomelo.area.RelivePush)))
         {
             int playerId = obj.playerId;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(playerId, writer);
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
             return;
@@ -800,7 +802,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         if (object.ReferenceEquals(obj.GetType(), typeof(pomelo.area.ReliveRequest)))
         {
             int type = obj.type;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(type, writer);
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
             return;
@@ -856,7 +858,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         if (object.ReferenceEquals(obj.GetType(), typeof(pomelo.area.ReliveResponse)))
         {
             int s2c_code = obj.s2c_code;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(s2c_code, writer);
             string s2c_msg = obj.s2c_msg;
             if (s2c_msg != null && !(s2c_msg == ""))
@@ -937,13 +939,13 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             int type = obj.type;
             if (type != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(type, writer);
             }
             int remainTime = obj.remainTime;
             if (remainTime != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(remainTime, writer);
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -1018,7 +1020,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             int rid = obj.rid;
             if (rid != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(rid, writer);
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -1075,7 +1077,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         if (object.ReferenceEquals(obj.GetType(), typeof(pomelo.area.RemoveCloseFriendResponse)))
         {
             int s2c_code = obj.s2c_code;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(s2c_code, writer);
             string s2c_msg = obj.s2c_msg;
             if (s2c_msg != null && !(s2c_msg == ""))
@@ -1102,4 +1104,5 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         // serialize.
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.RemoveCloseFriendResponse), obj.GetType());
     }
+}
 }

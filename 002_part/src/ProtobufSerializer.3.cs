@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using ProtoBuf.Meta;
 using ProtoBuf;
+namespace ProtobufSerializer
+{
 public sealed partial class ProtobufSerializer : TypeModel
 {
 	/// <summary>
@@ -702,4 +704,5 @@ public sealed partial class ProtobufSerializer : TypeModel
 		// than the capacity given above. Keep that relation when you append a type after it.
 		knownTypes.Add (typeof(pomelo.Void), 664);
 	}
+}
 }

@@ -1,3 +1,5 @@
+namespace ProtobufSerializer
+{
 public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 {
     private static global::pomelo.area.ReChargeInfo ReadReChargeInfo(global::pomelo.area.ReChargeInfo obj, global::ProtoBuf.ProtoReader source)
@@ -777,4 +779,5 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 
+}
 }
