@@ -8,7 +8,6 @@ using FendeLix.Plugins.ZaldaraSkillTemplate.Skills;
 using FendeLix.Plugins.ExtraPropList;
 
 using CommonAI.Zone;
-using CommonAI.Zone.TeleportPoint;
 using CommonAI.Zone.Formula;
 using CommonAI.Zone.Instance;
 

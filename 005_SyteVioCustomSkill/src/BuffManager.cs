@@ -1,15 +1,14 @@
 using System;
 using System.Collections.Generic;
-using CommonAI.Plugins;
 using CommonAI.Zone.Instance;
 using CommonAI.Zone;
 using CommonAI.Zone.Formula;
 using CommonAI.Zone.Helper.HateSystem;
 using CommonLang;
 using CommonLang.Vector;
+using CommonLang.Geo;
 using FendeLix.Plugins;
 using FendeLix.Plugins.ExtraPropList;
-using FendeLix.Plugins.Helper;
 using FendeLix.Plugins.Units;
 using FendeLix.Plugins.ZaldaraSkillTemplate.Skills;
 

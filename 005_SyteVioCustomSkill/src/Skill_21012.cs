@@ -1,13 +1,8 @@
 using FendeLix.Plugins;
 using CommonAI.Zone;
 using CommonAI.Zone.Instance;
-using CommonAI.Zone.Properties;
 using CommonAI.Zone.Formula;
-using CommonAI.Zone.Properties.Attrs;
 using FendeLix.Plugins.ZaldaraSkillTemplate.Skills;
-using FendeLix.Plugins.ZaldaraSkillTemplate.Formulas;
-using CommonAI.Zone.Context;
-using FendeLix.Enum;
 using FendeLix.Plugins.ExtraPropList;
 
 namespace SyteVio.CustomSkill

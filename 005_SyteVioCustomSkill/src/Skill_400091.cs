@@ -1,7 +1,6 @@
 using FendeLix.Plugins.ZaldaraSkillTemplate.Skills;
 using FendeLix.Plugins;
 using CommonAI.Zone;
-using FendeLix.Enum;
 
 namespace SyteVio.CustomSkill
 {

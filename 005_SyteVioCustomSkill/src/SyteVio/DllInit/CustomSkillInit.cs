@@ -1,11 +1,9 @@
 using CommonLang.Vector;
 using CommonLang;
 using FendeLix.Plugins;
-using FendeLix.Plugins.Helper;
 using FendeLix.Plugins.Units;
 using FendeLix.Plugins.ZaldaraSkillTemplate.Skills;
 using CommonAI.Zone.Formula;
-using CommonAI.Zone.Path;
 using CommonAI.Zone;
 using CommonAI.Zone.Instance;
 using CommonAI.Zone.Helper.HateSystem;
