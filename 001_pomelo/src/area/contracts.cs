@@ -183,6 +183,14 @@ namespace pomelo.area
 	[Serializable, ProtoContract(Name=@"BattleEventNotify")]
 	public class BattleEventNotify : IExtensible
 	{
+		private byte[] _c2s_data = null;
+		[ProtoMember(1, IsRequired = false, Name=@"c2s_data", DataFormat = DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue(null)]
+		public byte[] c2s_data
+		{
+			get { return _c2s_data; }
+			set { _c2s_data = value; }
+		}
 		private IExtension extensionObject;
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 			{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -447,6 +455,78 @@ namespace pomelo.area
 	[Serializable, ProtoContract(Name=@"ClientInfoP")]
 	public class ClientInfoP : IExtensible
 	{
+		private string _userSource1 = "";
+		[ProtoMember(1, IsRequired = false, Name=@"userSource1", DataFormat = DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue("")]
+		public string userSource1
+		{
+			get { return _userSource1; }
+			set { _userSource1 = value; }
+		}
+		private string _userSource2 = "";
+		[ProtoMember(2, IsRequired = false, Name=@"userSource2", DataFormat = DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue("")]
+		public string userSource2
+		{
+			get { return _userSource2; }
+			set { _userSource2 = value; }
+		}
+		private string _deviceId = "";
+		[ProtoMember(3, IsRequired = false, Name=@"deviceId", DataFormat = DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue("")]
+		public string deviceId
+		{
+			get { return _deviceId; }
+			set { _deviceId = value; }
+		}
+		private string _deviceType = "";
+		[ProtoMember(4, IsRequired = false, Name=@"deviceType", DataFormat = DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue("")]
+		public string deviceType
+		{
+			get { return _deviceType; }
+			set { _deviceType = value; }
+		}
+		private string _deviceModel = "";
+		[ProtoMember(5, IsRequired = false, Name=@"deviceModel", DataFormat = DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue("")]
+		public string deviceModel
+		{
+			get { return _deviceModel; }
+			set { _deviceModel = value; }
+		}
+		private string _clientRegion = "";
+		[ProtoMember(6, IsRequired = false, Name=@"clientRegion", DataFormat = DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue("")]
+		public string clientRegion
+		{
+			get { return _clientRegion; }
+			set { _clientRegion = value; }
+		}
+		private string _clientChannel = "";
+		[ProtoMember(7, IsRequired = false, Name=@"clientChannel", DataFormat = DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue("")]
+		public string clientChannel
+		{
+			get { return _clientChannel; }
+			set { _clientChannel = value; }
+		}
+		private string _clientChildChannel = "";
+		[ProtoMember(8, IsRequired = false, Name=@"clientChildChannel", DataFormat = DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue("")]
+		public string clientChildChannel
+		{
+			get { return _clientChildChannel; }
+			set { _clientChildChannel = value; }
+		}
+		private string _clientVersion = "";
+		[ProtoMember(9, IsRequired = false, Name=@"clientVersion", DataFormat = DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue("")]
+		public string clientVersion
+		{
+			get { return _clientVersion; }
+			set { _clientVersion = value; }
+		}
 		private IExtension extensionObject;
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 			{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -703,6 +783,14 @@ namespace pomelo.area
 	[Serializable, ProtoContract(Name=@"EnterGameRequest")]
 	public class EnterGameRequest : IExtensible
 	{
+		private ClientInfoP _clientInfo = null;
+		[ProtoMember(1, IsRequired = false, Name=@"clientInfo", DataFormat = DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue(null)]
+		public ClientInfoP clientInfo
+		{
+			get { return _clientInfo; }
+			set { _clientInfo = value; }
+		}
 		private IExtension extensionObject;
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 			{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -711,6 +799,21 @@ namespace pomelo.area
 	[Serializable, ProtoContract(Name=@"EnterGameResponse")]
 	public class EnterGameResponse : IExtensible
 	{
+		private int _s2c_code;
+		[ProtoMember(1, IsRequired = true, Name=@"s2c_code", DataFormat = DataFormat.TwosComplement)]
+		public int s2c_code
+		{
+			get { return _s2c_code; }
+			set { _s2c_code = value; }
+		}
+		private string _s2c_msg = "";
+		[ProtoMember(2, IsRequired = false, Name=@"s2c_msg", DataFormat = DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue("")]
+		public string s2c_msg
+		{
+			get { return _s2c_msg; }
+			set { _s2c_msg = value; }
+		}
 		private IExtension extensionObject;
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 			{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -759,6 +862,21 @@ namespace pomelo.area
 	[Serializable, ProtoContract(Name=@"EnterSceneResponse")]
 	public class EnterSceneResponse : IExtensible
 	{
+		private int _s2c_code;
+		[ProtoMember(1, IsRequired = true, Name=@"s2c_code", DataFormat = DataFormat.TwosComplement)]
+		public int s2c_code
+		{
+			get { return _s2c_code; }
+			set { _s2c_code = value; }
+		}
+		private string _s2c_msg = "";
+		[ProtoMember(2, IsRequired = false, Name=@"s2c_msg", DataFormat = DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue("")]
+		public string s2c_msg
+		{
+			get { return _s2c_msg; }
+			set { _s2c_msg = value; }
+		}
 		private IExtension extensionObject;
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 			{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
