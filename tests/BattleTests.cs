@@ -25,6 +25,7 @@ public class BattleTests
         attacker.MirrorProp.setPropValue(ExtraPropType.PERChargeMagAtk, 40);
         attacker.MirrorProp.setPropValue(ExtraPropType.ExtraPropElementDamageFire, 60);
         if (frozen) w.Monster.addBuff(10005, w.Player);
+        int bonusLife = w.Templates.GetBuff(10023).LifeTimeMS;
         var template = w.Templates.GetSkill(skillID);
         var source = w.Source(spellID);
 
@@ -51,7 +52,7 @@ public class BattleTests
                 Assert.Equal((3000, 320), (bonus.LifeTimeMS, ((ZaldaraAttackProperties)bonus.HitKeyFrame.Attack.Properties).AttackSkillAttributes.damageCoefficient));
                 Assert.Null(w.Monster.GetBuffByID(10005));
                 Assert.Contains(bonus, attacker.SendBuffs);
-                Assert.Equal(2000, w.Templates.GetBuff(10023).LifeTimeMS);
+                Assert.Equal(bonusLife, w.Templates.GetBuff(10023).LifeTimeMS); // the clone changed, not the template
                 break;
             case 21010:
                 var steal = w.Monster.GetBuffByID(51017);
@@ -115,6 +116,7 @@ public class BattleTests
         Assert.True(w.Monster.IsDead);
 
         // 10049: a summoner keeps its lock target only while it is near enough.
+        ((ZaldaraConfig)w.Templates.ExtConfig).SUMMON_IDLEFOLLOW_DISTANCE_MAX = 10;
         w.Player.setLockTarget(w.Monster);
         w.Player.addBuff(10049, w.Player);
         w.Player.removeBuff(10049);

@@ -31,6 +31,11 @@ public class SerializerTests
 
         Assert.Equal(Encode(RuntimeTypeModel.Default, list), listBytes);
         Assert.Equal(Encode(RuntimeTypeModel.Default, order), orderBytes);
+        // The login-flow messages' methods: a nested message, a repeated one, bytes and an unsigned field.
+        var create = new pomelo.connector.CreatePlayerRequest { c2s_gender = 1, c2s_name = "Hero", clientInfo = new pomelo.connector.ClientInfoR { deviceId = "d", clientVersion = "1.0" }, c2_head_id = 4 };
+        create.c2s_avatar_list.Add(new pomelo.connector.CreatePlayerAvatarInfoNew { pos = 2, id = 5 });
+        foreach (var message in new object[] { create, new BattleEventNotify { c2s_data = new byte[] { 9, 8 } }, new pomelo.gate.QueryEntryResponse { s2c_code = 200, s2c_pubHost = "h", s2c_port = 4000 } })
+            Assert.Equal(Encode(RuntimeTypeModel.Default, message), Encode(Model, message));
         var listBack = Decode<RelationListResponse>(listBytes);
         Assert.Equal((200, "ok", 3, 2), (listBack.s2c_code, listBack.s2c_msg, listBack.free_wishes, listBack.s2c_relationInfo.Count));
         var orderBack = Decode<RechargeOrderPush>(orderBytes);

@@ -42,9 +42,11 @@ namespace Pomelo.DotNetClient.NetClient
             var client = new TcpClient();
             mClient = client;
             NetWorkState = NetWorkState.CONNECTING;
-            client.ConnectAsync(host, port).ContinueWith(task =>
+            System.Threading.Tasks.Task.Run(() =>
             {
-                bool ok = task.Wait(timeout) && !task.IsFaulted && client.Connected;
+                bool ok;
+                try { ok = client.ConnectAsync(host, port).Wait(timeout) && client.Connected; }
+                catch (AggregateException) { ok = false; }
                 if (ok)
                 {
                     mStream = client.GetStream();
