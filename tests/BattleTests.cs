@@ -148,6 +148,7 @@ public class BattleTests
     public void FleeingMonsterRunsFromWhereTheEnemyWas()
     {
         var w = new BattleWorld();
+        Assert.IsType<InstanceUnit.StateIdle>(w.Monster.CurrentState); // guards from the start
         w.Player.X = 3; w.Player.Y = 4;
 
         w.Monster.addEnemy(w.Player, AttackReason.Look);

@@ -209,7 +209,8 @@ namespace FendeLix.Plugins.Units
             public bool Enable { get; set; } = true;
         }
 
-        public ZaldaraInstanceMonster(InstanceZone zone, AddUnit add) : base(zone, add) { }
+        /// <summary>A monster that has just been added guards, as the engine's AI starts it.</summary>
+        public ZaldaraInstanceMonster(InstanceZone zone, AddUnit add) : base(zone, add) { guard(); }
 
         public ViewTrigger mViewTrigger { get; } = new ViewTrigger();
         public State CurrentState { get; private set; }
