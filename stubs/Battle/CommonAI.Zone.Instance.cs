@@ -3,7 +3,6 @@
 using System;
 using System.Collections.Generic;
 using CommonAI.Zone.Formula;
-using CommonAI.Zone.Helper;
 using CommonLang.Vector;
 using FendeLix.Plugins;
 using FendeLix.Plugins.ZaldaraSkillTemplate.Skills;

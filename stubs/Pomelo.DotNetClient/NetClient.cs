@@ -212,8 +212,7 @@ namespace Pomelo.DotNetClient.NetClient
 
     public class BaseBattleClient : IDisposable
     {
-        public BaseBattleClient(object netClient) { NetClient = netClient; }
-        public object NetClient { get; private set; }
+        public BaseBattleClient(object netClient) { }
         public bool IsDisposed { get; private set; }
         public virtual void Dispose() { IsDisposed = true; }
     }

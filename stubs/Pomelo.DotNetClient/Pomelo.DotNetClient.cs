@@ -127,7 +127,7 @@ namespace CommonNetwork.Http
     public static class HttpMsgUtils
     {
         /// <summary>The public half of the passport's key pair.</summary>
-        public const string DefaultPublicKey = @"-----BEGIN RSA PUBLIC KEY-----
+        private const string DefaultPublicKey = @"-----BEGIN RSA PUBLIC KEY-----
 MIGJAoGBAPqBya1Fx8a6R1kuTRuPdUjKLTF8fe8QCHe///ajBg6AAuUrZjjfjItN
 enmFgUrYUDuNOpmA+Qjq1bHHJ9ogv0hAKJDtzYAjSALKn5BCDkQWKYSVB3LUrA2d
 o60jwhxd3I3RQ834yv+PimtQN50MA5voz6fb/gBg+iDF5ew4ERSLAgMBAAE=
