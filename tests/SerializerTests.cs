@@ -64,5 +64,10 @@ public class SerializerTests
         var bad = new RelationListResponse();
         bad.s2c_relationInfo.Add(new DerivedRelation());
         Assert.Throws<InvalidOperationException>(() => Encode(Model, bad));
+
+        // A known type whose read/write methods this model lacks is refused both ways, naming the type.
+        var clear = new BattleClearPush { s2c_name = "boss" };
+        Assert.All(new Action[] { () => Encode(Model, clear), () => Decode<BattleClearPush>(Encode(RuntimeTypeModel.Default, clear)) },
+            refused => Assert.Contains("pomelo.area.BattleClearPush", Assert.Throws<InvalidOperationException>(refused).Message));
     }
 }

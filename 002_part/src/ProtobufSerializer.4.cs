@@ -2126,6 +2126,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             case 644: WritePlayerBasic((global::pomelo.player.PlayerBasic)value, dest); return;
             case 648: WriteRelation((global::pomelo.relation.Relation)value, dest); return;
             case 650: WriteRelationOP((global::pomelo.relation.RelationOP)value, dest); return;
+            default: ThrowUnexpectedType(KnownType(key)); return;
         }
     }
     protected override object Deserialize(int key, object value, global::ProtoBuf.ProtoReader source)
@@ -2177,7 +2178,12 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             case 644: return ReadPlayerBasic((global::pomelo.player.PlayerBasic)value, source);
             case 648: return ReadRelation((global::pomelo.relation.Relation)value, source);
             case 650: return ReadRelationOP((global::pomelo.relation.RelationOP)value, source);
+            default: ThrowUnexpectedType(KnownType(key)); return null;
         }
+    }
+    private static global::System.Type KnownType(int key)
+    {
+        foreach (var pair in knownTypes) if (pair.Value == key) return pair.Key;
         return null;
     }
 }

@@ -46,7 +46,7 @@ namespace Pomelo.DotNetClient.NetClient
             {
                 bool ok;
                 try { ok = client.ConnectAsync(host, port).Wait(timeout) && client.Connected; }
-                catch (AggregateException) { ok = false; }
+                catch (Exception) { ok = false; }
                 if (ok)
                 {
                     mStream = client.GetStream();
