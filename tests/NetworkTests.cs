@@ -101,6 +101,9 @@ public class NetworkTests : IClassFixture<Servers>
         h.Request_Login(name, "wrong", 1, 2, 3, 4, 5, "mac", r => login = r);
         Pump(() => login != null);
         Assert.Equal("-3", login.Status);
+
+        foreach (var id in Enum.GetNames<ZaldaraHttpMsgID>())
+            Assert.Equal((int)Enum.Parse<ZaldaraHttpMsgID>(id), (int)Enum.Parse<DormeBex.ZaldaraHttpMsgID>(id));
     }
 
     [Fact]
@@ -129,6 +132,20 @@ public class NetworkTests : IClassFixture<Servers>
         Enter(name, "forged", login.TimeStamp, e => refused = e);
         Assert.Equal(401, refused.Code);
         Assert.Null(h.LastEntryResponse);
+
+        // A gate that refuses the connection: action1 gets null (or is skipped), and nothing more is sent.
+        var closed = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+        closed.Start();
+        int port = ((System.Net.IPEndPoint)closed.LocalEndpoint).Port;
+        closed.Stop();
+        var heard = new List<object>();
+        h.Request_EntryServer(name, login.Sign, login.TimeStamp, 1, "127.0.0.1", port, "mac", "ua", 1, 2, 3, 4, null, null, e => heard.Add(e));
+        Pump(() => m.NetClient.GateSocket.NetWorkState == NetWorkState.FAILED);
+        Thread.Sleep(50);
+        m.Update(0);
+        h.Request_EntryServer(name, login.Sign, login.TimeStamp, 1, "127.0.0.1", port, "mac", "ua", 1, 2, 3, 4, null, q => heard.Add(q), e => heard.Add(e));
+        Pump(() => heard.Count > 0);
+        Assert.Equal(new object[] { null }, heard);
     }
 
     [Fact]
@@ -168,6 +185,10 @@ public class NetworkTests : IClassFixture<Servers>
         h.EnterGameRequest(r => game = r);
         Pump(() => game != null);
         Assert.Equal("m1", s.Game.Received.OfType<EnterGameRequest>().Last().clientInfo.deviceId);
+        game = null;
+        h.EnterGameRequest(null);
+        h.EnterGameRequest(r => game = r);
+        Pump(() => game != null);
 
         int count = s.Game.Received.Count;
         h.Request_ChangeScene();

@@ -438,7 +438,11 @@ public class LoginHandler
         this.mNetClient.GateSocket.connect(ip, port, TIMEOUT, (result) =>
         {
             NetWorkState a = this.mNetClient.GateSocket.NetWorkState;
-            if (a == NetWorkState.FAILED) action1(null);
+            if (a == NetWorkState.FAILED)
+            {
+                if (action1 != null) action1(null);
+                return;
+            }
             this.mNetClient.GateSocket.gateHandler.queryEntryRequest(account, (exception, response) =>
             {
                 if (exception == null)
@@ -499,9 +503,10 @@ public class LoginHandler
     {
         ZaldaraNetManage.Instance.NetClient.GameSocket.entryHandler.reconnectRequest(account, sign, logicSvrId, (exception, response) =>
         {
-            if (exception == null && action != null)
+            if (exception == null)
             {
-                action(response);
+                if (action != null)
+                    action(response);
             }
             else
             {
@@ -621,7 +626,8 @@ public class LoginHandler
         {
             if (exception1 == null)
             {
-                action(response);
+                if (action != null)
+                    action(response);
             }
             else
             {
