@@ -2,6 +2,131 @@ namespace ProtobufSerializer
 {
 public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 {
+    private static void WriteReChargeInfo(global::pomelo.area.ReChargeInfo obj, global::ProtoBuf.ProtoWriter dest)
+    {
+    if(obj.GetType() != typeof(global::pomelo.area.ReChargeInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.ReChargeInfo), obj.GetType());
+        {
+            int id = obj.id;
+            if (id != default(int))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(id, dest);
+            }
+        }
+        {
+            string sell_id = obj.sell_id;
+            if (sell_id!=null && sell_id!="")
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(sell_id, dest);
+            }
+        }
+        {
+            int mark = obj.mark;
+            if (mark != default(int))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(mark, dest);
+            }
+        }
+        {
+            int sell_name = obj.sell_name;
+            if (sell_name != default(int))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(sell_name, dest);
+            }
+        }
+        {
+            int sell_type = obj.sell_type;
+            if (sell_type != default(int))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(sell_type, dest);
+            }
+        }
+        {
+            int sell_icon = obj.sell_icon;
+            if (sell_icon != default(int))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(sell_icon, dest);
+            }
+        }
+        {
+            string sell_desc = obj.sell_desc;
+            if (sell_desc!=null && sell_desc!="")
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(sell_desc, dest);
+            }
+        }
+        {
+            string sell_price = obj.sell_price;
+            if (sell_price!=null && sell_price!="")
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(sell_price, dest);
+            }
+        }
+        {
+            int present_diamond = obj.present_diamond;
+            if (present_diamond != default(int))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(present_diamond, dest);
+            }
+        }
+        {
+            int outdate = obj.outdate;
+            if (outdate != default(int))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(outdate, dest);
+            }
+        }
+        {
+            int exist = obj.exist;
+            if (exist != default(int))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(exist, dest);
+            }
+        }
+        {
+            int buy_diamond = obj.buy_diamond;
+            if (buy_diamond != default(int))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(buy_diamond, dest);
+            }
+        }
+        {
+            int daily_diamond = obj.daily_diamond;
+            if (daily_diamond != default(int))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(daily_diamond, dest);
+            }
+        }
+        {
+            int daily_coupon = obj.daily_coupon;
+            if (daily_coupon != default(int))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(daily_coupon, dest);
+            }
+        }
+        {
+            int real_price = obj.real_price;
+            if (real_price != default(int))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(real_price, dest);
+            }
+        }
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
+    }
     private static global::pomelo.area.ReChargeInfo ReadReChargeInfo(global::pomelo.area.ReChargeInfo obj, global::ProtoBuf.ProtoReader source)
     {
         int fieldNumber;
@@ -777,6 +902,98 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         }
         // Extension data is appended last, after all six known fields.
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
+    }
+    private static global::pomelo.area.RefinePetResponse ReadRefinePetResponse(global::pomelo.area.RefinePetResponse obj, global::ProtoBuf.ProtoReader source)
+    {
+        int fieldNumber;
+        while((fieldNumber = source.ReadFieldHeader()) > 0)
+            switch(fieldNumber)
+            {
+                case 1:
+                {
+                    if(obj==null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::pomelo.area.RefinePetResponse(), source);
+                    {
+                        int value = source.ReadInt32();
+                        obj.s2c_code = value;
+                    }
+                    break;
+                }
+                case 2:
+                {
+                    if(obj==null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::pomelo.area.RefinePetResponse(), source);
+                    {
+                        string value = source.ReadString();
+                        if (value!=null) obj.s2c_msg = value;
+                    }
+                    break;
+                }
+                case 3:
+                {
+                    if(obj==null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::pomelo.area.RefinePetResponse(), source);
+                    {
+                        int value = source.ReadInt32();
+                        obj.bak_growth = value;
+                    }
+                    break;
+                }
+                case 4:
+                {
+                    if(obj==null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::pomelo.area.RefinePetResponse(), source);
+                    {
+                        var value = obj.bak_aptitudes;
+                        if (value == null)
+                        {
+                            value = new global::System.Collections.Generic.List<pomelo.pet.PetAptitude>();
+                        }
+                        var field = source.FieldNumber;
+                        do
+                        {
+                            var tmp = value;
+                            var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            var tmp2 = ReadPetAptitude(null, source);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                            tmp.Add(tmp2);
+                        } while (source.TryReadFieldHeader(field));
+                    }
+                    break;
+                }
+                case 5:
+                {
+                    if(obj==null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::pomelo.area.RefinePetResponse(), source);
+                    {
+                        var value = obj.bak_attr;
+                        if (value == null)
+                        {
+                            value = new global::System.Collections.Generic.List<pomelo.attribute.AttrInfo>();
+                        }
+                        var field = source.FieldNumber;
+                        do
+                        {
+                            var tmp = value;
+                            var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            var tmp2 = ReadAttrInfo(null, source);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                            tmp.Add(tmp2);
+                        } while (source.TryReadFieldHeader(field));
+                    }
+                    break;
+                }
+                case 6:
+                {
+                    if(obj==null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::pomelo.area.RefinePetResponse(), source);
+                    {
+                        int value = source.ReadInt32();
+                        obj.bak_fight = value;
+                    }
+                    break;
+                }
+                default:
+                    if(obj==null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::pomelo.area.RefinePetResponse(), source);
+                    source.AppendExtensionData(obj);
+                    break;
+            }
+        if(obj==null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::pomelo.area.RefinePetResponse(), source);
+        return obj;
     }
 
 }

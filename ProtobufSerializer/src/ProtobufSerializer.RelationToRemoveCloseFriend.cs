@@ -8,6 +8,152 @@ namespace ProtobufSerializer
 {
 public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 {
+    private static void WriteRelationDetailResponse(global::pomelo.area.RelationDetailResponse obj, global::ProtoBuf.ProtoWriter dest)
+    {
+    if(obj.GetType() != typeof(global::pomelo.area.RelationDetailResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.RelationDetailResponse), obj.GetType());
+        {
+            int s2c_code = obj.s2c_code;
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(s2c_code, dest);
+        }
+        {
+            string s2c_msg = obj.s2c_msg;
+            if (s2c_msg!=null && s2c_msg!="")
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(s2c_msg, dest);
+            }
+        }
+        {
+            int vip = obj.vip;
+            if (vip != default(int))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(vip, dest);
+            }
+        }
+        {
+            int level = obj.level;
+            if (level != default(int))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(level, dest);
+            }
+        }
+        {
+            int fighting = obj.fighting;
+            if (fighting != default(int))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(fighting, dest);
+            }
+        }
+        {
+            int friend_team = obj.friend_team;
+            if (friend_team != default(int))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(friend_team, dest);
+            }
+        }
+        {
+            int self_team = obj.self_team;
+            if (self_team != default(int))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(self_team, dest);
+            }
+        }
+        {
+            string teamName = obj.teamName;
+            if (teamName!=null && teamName!="")
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(teamName, dest);
+            }
+        }
+        {
+            int friend = obj.friend;
+            if (friend != default(int))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(friend, dest);
+            }
+        }
+        {
+            int weapon_type = obj.weapon_type;
+            if (weapon_type != default(int))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(weapon_type, dest);
+            }
+        }
+        {
+            int head = obj.head;
+            if (head != default(int))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(head, dest);
+            }
+        }
+        {
+            string name = obj.name;
+            if (name!=null && name!="")
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.String, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(name, dest);
+            }
+        }
+        {
+            int trying = obj.trying;
+            if (trying != default(int))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(trying, dest);
+            }
+        }
+        {
+            int close_friend = obj.close_friend;
+            if (close_friend != default(int))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(close_friend, dest);
+            }
+        }
+        {
+            int apply_guild = obj.apply_guild;
+            if (apply_guild != default(int))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(apply_guild, dest);
+            }
+        }
+        {
+            int apply_4p = obj.apply_4p;
+            if (apply_4p != default(int))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(apply_4p, dest);
+            }
+        }
+        {
+            string head_url = obj.head_url;
+            if (head_url!=null && head_url!="")
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.String, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(head_url, dest);
+            }
+        }
+        {
+            int build_master = obj.build_master;
+            if (build_master != default(int))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Variant, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(build_master, dest);
+            }
+        }
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
+    }
     /// <summary>
     /// Reads one RelationDetailResponse from the current message or sub-item. The obj passed in may
     /// be null; it is created only when the first field arrives, or at the end if there are none,
@@ -1103,6 +1249,51 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         // Reached only for a subclass of RemoveCloseFriendResponse, which this writer does not
         // serialize.
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.RemoveCloseFriendResponse), obj.GetType());
+    }
+    private static global::pomelo.area.RemoveCloseFriendResponse ReadRemoveCloseFriendResponse(global::pomelo.area.RemoveCloseFriendResponse obj, global::ProtoBuf.ProtoReader source)
+    {
+        int fieldNumber;
+        while((fieldNumber = source.ReadFieldHeader()) > 0)
+            switch(fieldNumber)
+            {
+                case 1:
+                {
+                    if(obj==null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::pomelo.area.RemoveCloseFriendResponse(), source);
+                    {
+                        int value = source.ReadInt32();
+                        obj.s2c_code = value;
+                    }
+                    break;
+                }
+                case 2:
+                {
+                    if(obj==null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::pomelo.area.RemoveCloseFriendResponse(), source);
+                    {
+                        string value = source.ReadString();
+                        if (value!=null) obj.s2c_msg = value;
+                    }
+                    break;
+                }
+                case 3:
+                {
+                    if(obj==null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::pomelo.area.RemoveCloseFriendResponse(), source);
+                    {
+                        var tmp = obj.friend;
+                        var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        var tmp2 = ReadRelation(tmp, source);
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        var tmp3 = tmp2;
+                        if (tmp3 != null) obj.friend = tmp3;
+                    }
+                    break;
+                }
+                default:
+                    if(obj==null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::pomelo.area.RemoveCloseFriendResponse(), source);
+                    source.AppendExtensionData(obj);
+                    break;
+            }
+        if(obj==null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::pomelo.area.RemoveCloseFriendResponse(), source);
+        return obj;
     }
 }
 }
