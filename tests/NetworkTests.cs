@@ -171,7 +171,7 @@ public class NetworkTests : IClassFixture<Servers>
         var sent = s.Game.Received.OfType<CreatePlayerRequest>().Last();
         Assert.Equal(("m1", "model-x", "cc", 7), (sent.clientInfo.deviceId, sent.clientInfo.deviceModel, sent.clientInfo.clientChildChannel, sent.c2s_avatar_list.Single().id));
 
-        RalsaTro next = null;
+        ZaldaraBattleClient next = null;
         h.Request_BindPlayer(created.s2c_player.rid, r => next = m.NetClient.NextBattleClient);
         Pump(() => next != null);
 
@@ -216,7 +216,7 @@ public class NetworkTests : IClassFixture<Servers>
         h.EnterSceneBegin();
         var first = client.NextBattleClient;
         h.EnterSceneSuccess();
-        Assert.IsType<RalsaTro>(client.BattleClient);
+        Assert.IsType<ZaldaraBattleClient>(client.BattleClient);
         Assert.Same(first, client.BattleClient);
 
         int before = s.Game.BattleEvents.Count;

@@ -17,9 +17,9 @@ using ProtobufSerializer;
 using Pomelo.DotNetClient.NetMessage;
 using CommonLang;
 
-public class RalsaTro : BaseBattleClient
+public class ZaldaraBattleClient : BaseBattleClient
 {
-    public RalsaTro(ZaldaraNetClient client)
+    public ZaldaraBattleClient(ZaldaraNetClient client)
         : base(client)
     {
     }
@@ -172,9 +172,9 @@ public class ActivationCodeMessage : ZaldaraHttpMessage
 }
 
 /// <summary>
-/// Binds the gate socket, game socket and RalsaTro battle client types for this game.
+/// Binds the gate socket, game socket and ZaldaraBattleClient types for this game.
 /// </summary>
-public class ZaldaraNetClient : BaseNetClient<GateSocket, GameSocket, RalsaTro>
+public class ZaldaraNetClient : BaseNetClient<GateSocket, GameSocket, ZaldaraBattleClient>
 {
     public LoginHandler LoginHandler { get; private set; }
 
@@ -196,9 +196,9 @@ public class ZaldaraNetClient : BaseNetClient<GateSocket, GameSocket, RalsaTro>
 
     }
 
-    public override RalsaTro CreateBattle()
+    public override ZaldaraBattleClient CreateBattle()
     {
-        return new RalsaTro(this);
+        return new ZaldaraBattleClient(this);
     }
 
     /// <summary>
