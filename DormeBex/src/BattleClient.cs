@@ -354,9 +354,8 @@ public class LoginHandler
     /// </summary>
     public void Request_Register(string account, string password, int appid, int channel, int ostype, int logintype, string mac, Action<RegisterMessage> action)
     {
-        const int REGISTER_ROUTE_TYPE = 1;
         Dictionary<string, string> postDic = new Dictionary<string, string>();
-        postDic.Add("type", REGISTER_ROUTE_TYPE.ToString());
+        postDic.Add("type", ((int)ZaldaraHttpMsgID.Register).ToString());
         postDic.Add("username", account);
         postDic.Add("appid", appid.ToString());
         postDic.Add("channel", channel.ToString());
@@ -388,9 +387,8 @@ public class LoginHandler
 
     public void Request_Login(string account, string password, int appid, int channel, int ostype, int logintype, int version, string mac, Action<LoginMessage> action)
     {
-        const int LOGIN_ROUTE_TYPE = 2;
         Dictionary<string, string> postDic = new Dictionary<string, string>();
-        postDic.Add("type", LOGIN_ROUTE_TYPE.ToString());
+        postDic.Add("type", ((int)ZaldaraHttpMsgID.Login).ToString());
         postDic.Add("username", account);
         postDic.Add("appid", appid.ToString());
         postDic.Add("channel", channel.ToString());
@@ -431,14 +429,13 @@ public class LoginHandler
         // port 4010. int.Parse throws if the mapped value has no port after the colon.
         if (mIpMapping.ContainsKey(ip + ":" + port))
         {
-            string[] i = mIpMapping.Get(ip + ":" + port).Split(':');
-            ip = i[0];
-            port = int.Parse(i[1]);
+            string[] mapped = mIpMapping.Get(ip + ":" + port).Split(':');
+            ip = mapped[0];
+            port = int.Parse(mapped[1]);
         }
         this.mNetClient.GateSocket.connect(ip, port, TIMEOUT, (result) =>
         {
-            NetWorkState a = this.mNetClient.GateSocket.NetWorkState;
-            if (a == NetWorkState.FAILED)
+            if (this.mNetClient.GateSocket.NetWorkState == NetWorkState.FAILED)
             {
                 if (action1 != null) action1(null);
                 return;
