@@ -159,21 +159,21 @@ namespace SyteVio.CustomSkill
 
             if (state.ID == 62095)
             {
-                int AttackerMaxHP = hitter.mUnit.MaxHP;
-                int AttackerCurHP = hitter.mUnit.CurrentHP;
-                float AttackerPer = hitter.mUnit.CurrentHP_Pct;
+                int HitterMaxHP = hitter.mUnit.MaxHP;
+                int HitterCurHP = hitter.mUnit.CurrentHP;
+                float HitterPer = hitter.mUnit.CurrentHP_Pct;
 
                 // CurrentHP_Pct is compared against 40, so it is treated as a 0..100 percentage
                 // here, not a 0..1 fraction.
-                if (AttackerPer >= 40)
+                if (HitterPer >= 40)
                 {
                     // Example: MaxHP 10000 and CurrentHP 8000 give a new HP of 4000, and the
                     // attacker is healed 5 * (8000 - 4000) = 20000.
-                    int AttackerNewHP = (int)(0.4f * AttackerMaxHP);
-                    int AttackerGo = 5 * (AttackerCurHP - AttackerNewHP);
+                    int HitterNewHP = (int)(0.4f * HitterMaxHP);
+                    int AttackerGo = 5 * (HitterCurHP - HitterNewHP);
                     // The hitter's HP is set before the attacker is healed; AttackerGo was already
                     // computed from the old HP, so the order does not change the amount.
-                    hitter.mUnit.CurrentHP = AttackerNewHP;
+                    hitter.mUnit.CurrentHP = HitterNewHP;
                     attacker.mUnit.AddHP(AttackerGo, attacker.mUnit);
 
                     attacker.mUnit.addBuff(62118, attacker.mUnit);
@@ -468,7 +468,7 @@ namespace SyteVio.CustomSkill
             {
                 int maxhp = hitter.mUnit.MaxHP;
                 // Integer division; MaxHP 13000 gives 1000 damage, and MaxHP below 13 gives 0.
-                int newhp = (int)(maxhp / 13);
+                int newhp = maxhp / 13;
                 hitter.mUnit.AddHP(-newhp, attacker.mUnit);
 
             }
@@ -519,16 +519,16 @@ namespace SyteVio.CustomSkill
                 // configured follow distance of the player.
                 if (state.Sender != null && state.Sender is ZaldaraInstancePlayer)
                 {
-                    ZaldaraInstancePlayer tmp = state.Sender as ZaldaraInstancePlayer;
+                    ZaldaraInstancePlayer player = state.Sender as ZaldaraInstancePlayer;
                     // getLockTarget() is called repeatedly; all calls are assumed to return the
                     // same unit.
-                    if (tmp.getLockTarget() != null && tmp.getLockTarget().IsActive == true && CMath.includeRoundPoint(tmp.getLockTarget().X, tmp.getLockTarget().Y, (tmp.Templates.ExtConfig as ZaldaraConfig).SUMMON_IDLEFOLLOW_DISTANCE_MAX , tmp.X, tmp.Y))
+                    if (player.getLockTarget() != null && player.getLockTarget().IsActive == true && CMath.includeRoundPoint(player.getLockTarget().X, player.getLockTarget().Y, (player.Templates.ExtConfig as ZaldaraConfig).SUMMON_IDLEFOLLOW_DISTANCE_MAX , player.X, player.Y))
                     {
 
                     }
                     else
                     {
-                        tmp.ClearLockTarget();
+                        player.ClearLockTarget();
                     }
                 }
             }
