@@ -68,7 +68,7 @@ namespace SyteVio.CustomSkill
         protected override int OnHitProcess(ZaldaraVirtual attacker, ZaldaraVirtual hitter, CommonAI.Zone.Formula.AttackSource source, GameSkill gs, ref BattleExtraParams battleExtraParms)
         {
             // The shield scales with the caster's own MaxHP, read before the buffs are applied.
-            int pwr = attacker.MirrorProp.getPropValue(ExtraPropList.ExtraPropType.MaxHP);
+            int maxhp = attacker.MirrorProp.getPropValue(ExtraPropList.ExtraPropType.MaxHP);
             if (buf == null)
                 buf = (BuffTemplate)((InstanceZoneObject)attacker.mUnit).Templates.GetBuff(51026).Clone();
             if (buf != null)
@@ -76,7 +76,7 @@ namespace SyteVio.CustomSkill
                 ZaldaraBuffProperties pro = buf.Properties as ZaldaraBuffProperties;
                 // Integer math: MaxHP 10000 gives 10000 * 6 / 100 = 600; the multiply comes first
                 // to keep precision.
-                pro.BuffAttributes.ShieldHP = pwr*6/100;
+                pro.BuffAttributes.ShieldHP = maxhp*6/100;
                 attacker.RegistSendBuff(buf);
             }
             if (buf2 == null)

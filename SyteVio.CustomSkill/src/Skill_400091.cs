@@ -58,13 +58,13 @@ namespace SyteVio.CustomSkill
             // Player targets are left unchanged.
             if (hitter.mUnit.Info.UType == UnitInfo.UnitType.Player)
                 return 0;
-            int pwer = hitter.MirrorProp.getPropValue(ExtraPropList.ExtraPropType.MaxHP);
+            int maxhp = hitter.MirrorProp.getPropValue(ExtraPropList.ExtraPropType.MaxHP);
             int lv = attacker.MirrorProp.getPropValue(ExtraPropList.ExtraPropType.SkillLv);
             // Non-positive levels clamp to 1; levels above 30 overrun the table.
             if (lv <=1)
                 lv = 1;
             // Example: level 5 with MaxHP 8000 gives 0.028 * 8000 = 224, so the heal is 234.
-            float hp = Coefficient[lv-1]*pwer;
+            float hp = Coefficient[lv-1]*maxhp;
             hitter.mUnit.AddHP((int)hp+10,attacker.mUnit);
 
             return 0;

@@ -58,14 +58,14 @@ namespace SyteVio.CustomSkill
             // Player targets are left unchanged.
             if (hitter.mUnit.Info.UType == UnitInfo.UnitType.Player)
                 return 0;
-            int pwer = hitter.MirrorProp.getPropValue(ExtraPropList.ExtraPropType.MaxHP);
+            int maxhp = hitter.MirrorProp.getPropValue(ExtraPropList.ExtraPropType.MaxHP);
             int lv = attacker.MirrorProp.getPropValue(ExtraPropList.ExtraPropType.SkillLv);
             // Non-positive levels clamp to 1; levels above 30 overrun the table.
             if (lv <=1)
                 lv = 1;
             // Example: level 30 with MaxHP 5000 gives 0.078 * 5000 = 390; the cast truncates it
             // and 10 more is added.
-            float hp = Coefficient[lv-1]*pwer;
+            float hp = Coefficient[lv-1]*maxhp;
             hitter.mUnit.AddHP((int)hp+10,attacker.mUnit);
 
             return 0;

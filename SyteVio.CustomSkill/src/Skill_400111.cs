@@ -59,14 +59,14 @@ namespace SyteVio.CustomSkill
             // Players are skipped entirely: no heal and no buff.
             if (hitter.mUnit.Info.UType == UnitInfo.UnitType.Player)
                 return 0;
-            int pwer = hitter.MirrorProp.getPropValue(ExtraPropList.ExtraPropType.MaxHP);
+            int maxhp = hitter.MirrorProp.getPropValue(ExtraPropList.ExtraPropType.MaxHP);
             int lv = attacker.MirrorProp.getPropValue(ExtraPropList.ExtraPropType.SkillLv);
             // Non-positive levels clamp to 1; levels above 30 overrun the table.
             if (lv <= 1)
                 lv = 1;
             // Example: level 1 with MaxHP 10000 gives 0.02 * 10000 = 200, plus a flat 10 for a 210
             // heal.
-            float hp = Coefficient[lv-1]*pwer;
+            float hp = Coefficient[lv-1]*maxhp;
             hitter.mUnit.AddHP((int)hp+10,attacker.mUnit);
             // The target is the source of its own buff.
             hitter.mUnit.addBuff(10020, hitter.mUnit, false);
